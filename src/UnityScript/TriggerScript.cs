@@ -1,0 +1,35 @@
+using UnityEngine;
+
+[System.Serializable]
+public class TriggerScript : MonoBehaviour {
+    private bool goalFlag;
+    public TriggerScript() {
+        return;
+    }
+    public virtual void Start () {
+        this.goalFlag = false;
+        return;
+    }
+    public virtual void OnTriggerEnter (Collider other) {
+        if (other.gameObject.tag.Equals("PlayerBallTag")) {
+            this.goalFlag = true;
+        }
+        return;
+    }
+    public virtual void OnTriggerExit (Collider other) {
+        return;
+    }
+    public virtual void OnGUI () {
+        bool reached = true;
+        if (this.goalFlag == reached) {
+            GUI.Label(new Rect(10f, 10f, (float)(Screen.width - 20), (float)(Screen.height - 20)), "Goal!");
+        }
+        return;
+    }
+    public virtual void Update () {
+        return;
+    }
+    public virtual void Main () {
+        return;
+    }
+}
