@@ -20,8 +20,7 @@ public class TriggerScript : MonoBehaviour {
         return;
     }
     public virtual void OnGUI () {
-        bool reached = true;
-        if (this.goalFlag == reached) {
+        if (this.goalFlag) {
             GUI.Label(new Rect(10f, 10f, (float)(Screen.width - 20), (float)(Screen.height - 20)), "Goal!");
         }
         return;
