@@ -21,7 +21,7 @@ public class TriggerScript : MonoBehaviour {
     }
     public virtual void OnGUI () {
         if (this.goalFlag) {
-            GUI.Label(new Rect(10f, 10f, (float)(Screen.width - 20), (float)(Screen.height - 20)), "Goal!");
+            GUI.Label(new Rect(10f, 10f, Screen.width - 20, Screen.height - 20), "Goal!");
         }
         return;
     }
